@@ -34,6 +34,20 @@ namespace DRALETO.Protobuf.Intranet2CVS.TournamentRegistrations {
     [pbr::OriginalName("EARLY_START")] EarlyStart = 1,
     [pbr::OriginalName("LATE_START")] LateStart = 2,
   }
+
+  /// <summary>
+  /// The club's answer to a registration; numeric values go on the wire like StartPreference's.
+  /// </summary>
+  public enum Confirmation {
+    [pbr::OriginalName("UNSPECIFIED")] Unspecified = 0,
+    [pbr::OriginalName("CONFIRM")] Confirm = 1,
+    [pbr::OriginalName("REJECT")] Reject = 2,
+    [pbr::OriginalName("WAITING_LIST")] WaitingList = 3,
+    [pbr::OriginalName("REQUIREMENTS_NOT_MET")] RequirementsNotMet = 4,
+    [pbr::OriginalName("CANCEL")] Cancel = 5,
+    [pbr::OriginalName("CANCEL_WITH_FEE")] CancelWithFee = 6,
+    [pbr::OriginalName("CANCEL_TOURNAMENT")] CancelTournament = 7,
+  }
   #endregion
 
 }

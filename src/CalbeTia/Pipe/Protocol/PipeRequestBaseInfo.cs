@@ -1,0 +1,13 @@
+using Newtonsoft.Json;
+
+namespace CalbeTia.Pipe.Protocol
+{
+    /// <summary>
+    /// The SetBaseInfo request; its payload is serialized under the "request-data" key.
+    /// </summary>
+    public class PipeRequestBaseInfo : PipeProtocolCommonRequest
+    {
+        [JsonProperty("request-data")]
+        public required PipeRequestBaseInfoData RequestData { get; set; }
+    }
+}
