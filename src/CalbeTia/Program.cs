@@ -62,6 +62,7 @@ namespace CalbeTia
 				{
 					BaseMethods.SetBaseInfo => BaseInfo.SetBaseInfoWithJson(jsonString),
 					Prefix.DraletoGrpc + "Authenticate" => DraletoGrpc.AuthenticateWithJson(jsonString),
+					string method when method.StartsWith(Prefix.TournamentRegistration) => TournamentRegistration.Relay(request!),
 					_ => new PipeProtocolCommonResponse { Success = false, Message = "Unknown method: " + request?.Method }
 				};
 			}

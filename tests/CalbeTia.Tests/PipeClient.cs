@@ -23,7 +23,11 @@ internal static class PipeClient
     {
         using var pipe = new NamedPipeClientStream(".", pipeName, PipeDirection.InOut);
         pipe.Connect(10000);
-        using var reader = new JsonTextReader(new StreamReader(pipe)) { SupportMultipleContent = true };
+        using var reader = new JsonTextReader(new StreamReader(pipe))
+        {
+            SupportMultipleContent = true,
+            DateParseHandling = DateParseHandling.None
+        };
         using var writer = new StreamWriter(pipe) { AutoFlush = true };
         return requests.Select(request =>
         {

@@ -23,7 +23,7 @@ public class RelayTests
     public void RegisteredPlayersAreListed()
     {
         var answers = PipeClient.Exchange(
-            Request("PlayerRegistrationsForTournamentByClub", """{"tournamentNumber":"501","softwareReferenceId":"sw-1","Remarks":"2026-12-15"}"""),
+            Request("PlayerRegistrationsForTournamentByClub", """{"tournamentNumber":"501","softwareReferenceId":"sw-1","Remarks":"2026-12-15T10:00:00.000Z"}"""),
             Request("PlayerRegistrationsForTournamentByClub", """{"tournamentNumber":"501","softwareReferenceId":"sw-2","startPreference":"LATE_START"}"""),
             Request("PlayersRegistrationForTournament", """{"tournamentNumber":"501"}"""));
 
@@ -31,7 +31,7 @@ public class RelayTests
         Assert.Equal("sw-2", (string?)answers[1]["data"]!["softwareReferenceId"]);
         var registrations = answers[2]["data"]!["RegistrationForTournamentResponseList"]![0]!["registrations"]!;
         Assert.Equal(2, registrations.Count());
-        Assert.Equal("2026-12-15", (string?)registrations[0]!["Remarks"]);
+        Assert.Equal("2026-12-15T10:00:00.000Z", (string?)registrations[0]!["Remarks"]);
         Assert.Equal("LATE_START", (string?)registrations[1]!["startPreference"]);
     }
 
