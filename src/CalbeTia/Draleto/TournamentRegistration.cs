@@ -26,7 +26,7 @@ namespace CalbeTia.Draleto
                 return new PipeProtocolCommonResponse { Success = false, Message = "Unknown rpc: " + request.Method };
             }
 
-            var input = JsonParser.Default.Parse(request.ReqestData?.ToString() ?? "{}", rpc.InputType);
+            var input = JsonParser.Default.Parse(request.RequestData?.ToString() ?? "{}", rpc.InputType);
             var method = new Method<IMessage, IMessage>(MethodType.Unary, service.FullName, rpc.Name,
                 CreateMarshaller(rpc.InputType), CreateMarshaller(rpc.OutputType));
             // The header's credentials, else the ones kept by DraletoGrpc_Authenticate.

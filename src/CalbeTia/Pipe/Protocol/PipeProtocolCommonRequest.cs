@@ -12,5 +12,5 @@ public class PipeProtocolCommonRequest
     /// Typed as object, so incoming data deserializes to a JToken, not a typed class.
     /// </summary>
     [JsonProperty("request-data")]
-    public object? ReqestData { get; set; }
+    public object? RequestData { get; set; }
 }

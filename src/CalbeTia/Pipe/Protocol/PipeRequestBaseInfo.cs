@@ -8,6 +8,6 @@ namespace CalbeTia.Pipe.Protocol
     public class PipeRequestBaseInfo : PipeProtocolCommonRequest
     {
         [JsonProperty("request-data")]
-        public required PipeRequestBaseInfoData RequestData { get; set; }
+        public new required PipeRequestBaseInfoData RequestData { get; set; }
     }
 }
