@@ -25,8 +25,7 @@ namespace CalbeTia.Pipe.Methods
 		public static string GetJsonString()
 		{
 
-			var jsonString = JsonConvert.SerializeObject(instance, Formatting.Indented, JsonSettings.settings);
-			return jsonString;
+			return JsonConvert.SerializeObject(instance, Formatting.Indented, JsonSettings.settings);
 
 		}
 
